@@ -111,7 +111,7 @@ public enum EUISell	//尽量参考表参数里消耗类型和自定义类型的�
 	HirePrisonMan8              = 92,		// 【保留】雇佣管理者8（个数）
 	HirePrisonMan9              = 93,		// 【保留】雇佣管理者9（个数）
 	HirePrisonMan10             = 94,		// 【保留】雇佣管理者10（个数）
-    ClearJobSkill               = 103,		// 清除武将技能预留
+    ClearJobSkill               = 102,		// 清除武将技能预留
     FormationExpress            = 106,		// 小速成
     /// <summary>
     /// Tier n is 106 + n, so 1 to 5 give 107 to 111.

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 public class SharedCodesTests
@@ -19,6 +20,8 @@ public class SharedCodesTests
             Assert.Equal(84 + n, (int)Enum.Parse<EUISell>("HirePrisonMan" + n));
             Assert.Equal(121 + n, (int)Enum.Parse<EUISell>("CoinHirePrisonMan" + n));
         }
+
+        Assert.Equal(Enum.GetNames(typeof(EUISell)).Length, Enum.GetValues(typeof(EUISell)).Cast<int>().Distinct().Count());
     }
 
     [Fact]
